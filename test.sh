@@ -1,0 +1,1 @@
+dotnet run|paste -sd' '|grep '^\S*BlazorModule \S*ThemingModule \S*ClientModule \S*WebAssemblyModule$'
